@@ -2,7 +2,7 @@
 
 using CsUpdate.Kernel;
 
-using Galderio.Biblia;
+using Renovatio.Biblia;
 
 using System;
 using System.ComponentModel;
@@ -87,7 +87,7 @@ namespace bDigitalv2.UI
             tvArbol.Nodes.Add("Lh", "Escrituras Hebreo arameas", 3, 3);
             tvArbol.Nodes.Add("Lc", "Escrituras Cristianas", 3, 3);
 
-            foreach (string Libro in objeto_biblia.EnviarListaLibros(Biblia.Libros.ESCRITURAS_HEBREAS))
+            foreach (string Libro in objeto_biblia.EnviarListaLibros(Biblia.Libros.Hebreo))
             {
 
                 // The book name is both key and text, and later lookups use Nodes[Libro], so book
@@ -100,7 +100,7 @@ namespace bDigitalv2.UI
                 }
             }
 
-            foreach (string Libro in objeto_biblia.EnviarListaLibros(Biblia.Libros.ESCRITURAS_CRISTIANAS))
+            foreach (string Libro in objeto_biblia.EnviarListaLibros(Biblia.Libros.Cristiano))
             {
 
                 tvArbol.Nodes["Lc"].Nodes.Add(Libro, Libro);
@@ -190,7 +190,7 @@ namespace bDigitalv2.UI
                 // Only a chapter node (its parent is a book in the list) shows text; clicking a
                 // book or testament root does nothing. The chapter number is read back from the
                 // node text, so the tree must keep plain integers as chapter labels.
-                if (obj_biblia.EnviarListaLibros(Biblia.Libros.TODOS).Contains(e.Node.Parent.Text))
+                if (obj_biblia.EnviarListaLibros(Biblia.Libros.Todos).Contains(e.Node.Parent.Text))
                 {
                     string texto = abrirLineaResaltada + e.Node.Parent.Text + ", capitulo " + e.Node.Text + cerrarLineaResaltada;
                     texto += obj_biblia.BuscarCapitulo(e.Node.Parent.Text, Convert.ToInt32(e.Node.Text), true);

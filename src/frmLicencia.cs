@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace bDigitalv2
+{
+    public partial class frmLicencia : Form
+    {
+        public frmLicencia()
+        {
+            InitializeComponent();
+        }
+    }
+}
