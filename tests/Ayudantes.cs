@@ -42,16 +42,15 @@ namespace bDigitalv2.Tests
     /// </summary>
     sealed class Ajustes : IDisposable
     {
-        private const string llave = @"Software\Alvania\BibliaDigitalv2";
+        private const string empresa = @"Software\Alvania";
+        private const string llave = empresa + @"\BibliaDigitalv2";
         private readonly Dictionary<string, object> anteriores = new Dictionary<string, object>();
-        private readonly bool existia;
+        private readonly string creada;
 
         public Ajustes(params string[] nombresYValores)
         {
-            using (RegistryKey existente = Registry.CurrentUser.OpenSubKey(llave))
-            {
-                existia = existente != null;
-            }
+            // The first key of the path that the test creates is removed afterwards.
+            creada = !Existe(empresa) ? empresa : !Existe(llave) ? llave : null;
             using (RegistryKey clave = Registry.CurrentUser.CreateSubKey(llave))
             {
                 for (int i = 0; i < nombresYValores.Length; i += 2)
@@ -62,11 +61,19 @@ namespace bDigitalv2.Tests
             }
         }
 
+        private static bool Existe(string ruta)
+        {
+            using (RegistryKey clave = Registry.CurrentUser.OpenSubKey(ruta))
+            {
+                return clave != null;
+            }
+        }
+
         public void Dispose()
         {
-            if (!existia)
+            if (creada != null)
             {
-                Registry.CurrentUser.DeleteSubKeyTree(llave, false);
+                Registry.CurrentUser.DeleteSubKeyTree(creada, false);
                 return;
             }
             using (RegistryKey clave = Registry.CurrentUser.CreateSubKey(llave))
