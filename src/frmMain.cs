@@ -101,17 +101,17 @@ namespace bDigitalv2
         private void frmMain_Load(object sender, EventArgs e)
         {
             string licenciaLeida;
-            licenciaLeida = (string)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "LicenciaLeida", "No");
+            licenciaLeida = (string)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "LicenciaLeida", null);
 
             string actualizacionesAut;
-            actualizacionesAut = (string)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "ActualizacionesAutomaticas", "Si");
+            actualizacionesAut = (string)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "ActualizacionesAutomaticas", null);
 
             string opcionActualizaciones;
             opcionActualizaciones = (string)Registry.GetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "OpcionActualizaciones", "Automatico");
 
-            // GetValue returns null only when the key itself is missing. When the key exists but
-            // the value does not, the "No" default comes back, so this branch runs on the first
-            // launch for the user, before the key is created.
+            // With a null default, GetValue returns null when the key or the value is missing (Mono
+            // returns the default even for a missing key), so this branch runs on the first launch
+            // for the user, before the flag is written.
             if (licenciaLeida == null)
             {
                 MessageBox.Show("Bla");
@@ -123,8 +123,8 @@ namespace bDigitalv2
                 Registry.SetValue(@"HKEY_CURRENT_USER\Software\Alvania\BibliaDigitalv2", "LicenciaLeida", "Si", RegistryValueKind.String);
             }
 
-            // A null here means the key is missing, so all default settings are written. The local
-            // copies are set to the same values so this first run follows the defaults.
+            // A null here means the settings are missing, so all default settings are written. The
+            // local copies are set to the same values so this first run follows the defaults.
             if (actualizacionesAut == null)
             {
                 crearLlavesRegistro();
@@ -333,7 +333,7 @@ namespace bDigitalv2
 
         private void label2_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("Gracias por tu interés en realizar una donación económica. Las donaciones serealizan mediante el\nsistema de pagos más seguro disponible en internet llamadoPayPal. Para realizar una donación solo\nnecesitas una tarjeta de crédito y una conexión activa a internet mientras haces la donación. Puedes\ndonar cualquier cantidad de dinero.\n\n\n¿Quieres continuar?", "Realizar una donación económica", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
+            MessageBox.Show("Gracias por tu interés en realizar una donación económica. Las donaciones se realizan mediante el\nsistema de pagos más seguro disponible en internet llamado PayPal. Para realizar una donación solo\nnecesitas una tarjeta de crédito y una conexión activa a internet mientras haces la donación. Puedes\ndonar cualquier cantidad de dinero.\n\n\n¿Quieres continuar?", "Realizar una donación económica", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
         }
     }
 }

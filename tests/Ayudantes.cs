@@ -13,8 +13,8 @@ namespace bDigitalv2.Tests
     static class Dialogos
     {
         /// <summary>
-        /// Runs the action, answering each message box it shows with the given button, and
-        /// returns the captions of those boxes in the order they were shown.
+        /// Runs the action, answering each message box and dialog it shows with the given button,
+        /// and returns their captions in the order they were shown.
         /// </summary>
         public static List<string> Responder(Action accion, DialogResult respuesta = DialogResult.OK)
         {
@@ -23,7 +23,7 @@ namespace bDigitalv2.Tests
             {
                 reloj.Tick += delegate
                 {
-                    foreach (Form caja in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    foreach (Form caja in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
                         titulos.Add(caja.Text);
                         caja.DialogResult = respuesta;
@@ -37,57 +37,43 @@ namespace bDigitalv2.Tests
     }
 
     /// <summary>
-    /// Sets the program's settings for one test and puts back the user's own values afterwards,
-    /// removing the key when the user had none.
+    /// Gives one test the program's settings it names, and no others, and puts back the user's
+    /// own settings afterwards. With no settings named, the test starts with no key at all, as on
+    /// the first run.
     /// </summary>
     sealed class Ajustes : IDisposable
     {
         private const string empresa = @"Software\Alvania";
         private const string llave = empresa + @"\BibliaDigitalv2";
-        private readonly Dictionary<string, object> anteriores = new Dictionary<string, object>();
-        private readonly string creada;
+        private readonly bool habiaEmpresa;
+        private readonly Dictionary<string, object> anteriores;
 
         public Ajustes(params string[] nombresYValores)
         {
-            // The first key of the path that the test creates is removed afterwards.
-            creada = !Existe(empresa) ? empresa : !Existe(llave) ? llave : null;
-            using (RegistryKey clave = Registry.CurrentUser.CreateSubKey(llave))
+            using (RegistryKey clave = Registry.CurrentUser.OpenSubKey(empresa))
             {
-                for (int i = 0; i < nombresYValores.Length; i += 2)
-                {
-                    anteriores[nombresYValores[i]] = clave.GetValue(nombresYValores[i]);
-                    clave.SetValue(nombresYValores[i], nombresYValores[i + 1]);
-                }
+                habiaEmpresa = clave != null;
             }
-        }
-
-        private static bool Existe(string ruta)
-        {
-            using (RegistryKey clave = Registry.CurrentUser.OpenSubKey(ruta))
+            using (RegistryKey clave = Registry.CurrentUser.OpenSubKey(llave))
             {
-                return clave != null;
+                anteriores = clave == null ? null : clave.GetValueNames().ToDictionary(nombre => nombre, nombre => clave.GetValue(nombre));
+            }
+            Registry.CurrentUser.DeleteSubKeyTree(llave, false);
+
+            for (int i = 0; i < nombresYValores.Length; i += 2)
+            {
+                Registry.SetValue(@"HKEY_CURRENT_USER\" + llave, nombresYValores[i], nombresYValores[i + 1]);
             }
         }
 
         public void Dispose()
         {
-            if (creada != null)
-            {
-                Registry.CurrentUser.DeleteSubKeyTree(creada, false);
-                return;
-            }
-            using (RegistryKey clave = Registry.CurrentUser.CreateSubKey(llave))
+            Registry.CurrentUser.DeleteSubKeyTree(habiaEmpresa ? llave : empresa, false);
+            if (anteriores != null)
             {
                 foreach (KeyValuePair<string, object> anterior in anteriores)
                 {
-                    if (anterior.Value == null)
-                    {
-                        clave.DeleteValue(anterior.Key, false);
-                    }
-                    else
-                    {
-                        clave.SetValue(anterior.Key, anterior.Value);
-                    }
+                    Registry.SetValue(@"HKEY_CURRENT_USER\" + llave, anterior.Key, anterior.Value);
                 }
             }
         }

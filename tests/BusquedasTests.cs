@@ -14,7 +14,7 @@ namespace bDigitalv2.Tests
         [Fact]
         public void BuscarPalabras_PoneLosCapitulosEnElArbolYRestaurarVuelveAlArbolCompleto()
         {
-            using (new Ajustes("ActualizacionesAutomaticas", "No", "BusquedaSensibleAcentos", "No", "MostrarAvisosResultados", "Si"))
+            using (new Ajustes("LicenciaLeida", "Si", "ActualizacionesAutomaticas", "No", "BusquedaSensibleAcentos", "No", "MostrarAvisosResultados", "Si"))
             using (frmMain principal = new frmMain())
             {
                 principal.Show();

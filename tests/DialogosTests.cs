@@ -76,6 +76,22 @@ namespace bDigitalv2.Tests
         }
 
         [Fact]
+        public void PrimerInicio_MuestraLaLicenciaYEscribeLosValoresPredeterminados()
+        {
+            using (new Ajustes())
+            using (frmMain principal = new frmMain())
+            {
+                Assert.Equal(new[] { "", "Licencia" }, Dialogos.Responder(principal.Show));
+
+                Assert.Equal("Si", Leer("LicenciaLeida"));
+                Assert.Equal("Si", Leer("ActualizacionesAutomaticas"));
+                Assert.Equal("Automatico", Leer("OpcionActualizaciones"));
+                Assert.Equal("No", Leer("BusquedaSensibleAcentos"));
+                Assert.Equal("Si", Leer("MostrarAvisosResultados"));
+            }
+        }
+
+        [Fact]
         public void Configuraciones_MuestraYGuardaLosValoresQueLeeElPrograma()
         {
             using (new Ajustes("ActualizacionesAutomaticas", "Si", "OpcionActualizaciones", "Automatico", "BusquedaSensibleAcentos", "No", "MostrarAvisosResultados", "Si"))
