@@ -68,6 +68,10 @@ namespace bDigitalv2.Tests
             {
                 frmTipoBusqueda dialogo = new frmTipoBusqueda(otra);
                 dialogo.Show();
+                dialogo.txtPalabra.Text = "Eden";
+                Assert.Empty(Dialogos.Responder(dialogo.btnBuscar.PerformClick));
+                Assert.False(otra.tvContieneResultados);
+
                 dialogo.txtPalabra.Text = "Edén";
 
                 Assert.Empty(Dialogos.Responder(dialogo.btnBuscar.PerformClick));
