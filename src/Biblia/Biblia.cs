@@ -91,12 +91,16 @@ namespace Renovatio.Biblia
         {
             string buscada = Normalizar(palabra, sensibleAcentos);
             List<KeyValuePair<string, int>> capitulos = new List<KeyValuePair<string, int>>();
+            string ultimoCapitulo = null;
             foreach (string[] versiculo in versiculos)
             {
-                KeyValuePair<string, int> capitulo = new KeyValuePair<string, int>(versiculo[1], int.Parse(versiculo[2]));
-                if (!capitulos.Contains(capitulo) && Normalizar(versiculo[4], sensibleAcentos).Contains(buscada))
+                // The verses of a chapter stand together, so once a chapter is found its other
+                // verses need no look.
+                string capitulo = versiculo[1] + "|" + versiculo[2];
+                if (capitulo != ultimoCapitulo && Normalizar(versiculo[4], sensibleAcentos).Contains(buscada))
                 {
-                    capitulos.Add(capitulo);
+                    capitulos.Add(new KeyValuePair<string, int>(versiculo[1], int.Parse(versiculo[2])));
+                    ultimoCapitulo = capitulo;
                 }
             }
             return capitulos;
