@@ -20,7 +20,7 @@ namespace bDigitalv2
         /// text.
         /// </summary>
         private const string abrirLineaResaltada = "<TABLE BORDER=0 cellspacing=\"0\" width=\"100%\" bgcolor=#EBF1FD><TH>\r\n                                    <P ALIGN=\"CENTER\"><font size=\"2\" face=\"Trebuchet MS\">";
-        private const string cerrarLineaResaltada = "<font></p></TABLE>";
+        private const string cerrarLineaResaltada = "</font></p></TABLE>";
         /// <summary>
         /// These wrap each matched search term to give it a yellow background.
         /// </summary>

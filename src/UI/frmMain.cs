@@ -21,7 +21,7 @@ namespace bDigitalv2.UI
         /// cerrarLineaResaltada.
         /// </summary>
         private const string abrirLineaResaltada = "<TABLE BORDER=0 cellspacing=\"0\" width=\"100%\" bgcolor=#EBF1FD><TH>\r\n                                    <P ALIGN=\"CENTER\"><font size=\"2\" face=\"Trebuchet MS\">";
-        private const string cerrarLineaResaltada = "<font></p></TABLE>";
+        private const string cerrarLineaResaltada = "</font></p></TABLE>";
         /// <summary>
         /// Wraps each search hit in a yellow background when a chapter is opened from a results
         /// tree.
