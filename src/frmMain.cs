@@ -33,9 +33,8 @@ namespace bDigitalv2
         {
             InitializeComponent();
 
-            Nucleo c = new Nucleo();
             // Runs before the form loads, on every start.
-            c.limpiarArchivosRespaldo();
+            new Nucleo().limpiarArchivosRespaldo();
         }
 
         public void MostrarTexto(string texto)
@@ -55,14 +54,12 @@ namespace bDigitalv2
             tvArbol.Nodes.Add("Lh", "Escrituras Hebreo arameas", 3, 3);
             tvArbol.Nodes.Add("Lc", "Escrituras Cristianas", 3, 3);
 
-            string libro;
             int ultimoCapitulo;
 
-            foreach (string libroHebreo in Biblia.EnviarListaLibros(Biblia.Libros.Hebreo))
+            foreach (string libro in Biblia.EnviarListaLibros(Biblia.Libros.Hebreo))
             {
                 // Book names are used as both node key and text, so two books with the same name
                 // would clash when looked up by key.
-                libro = libroHebreo as string;
                 tvArbol.Nodes["Lh"].Nodes.Add(libro, libro);
                 ultimoCapitulo = Biblia.NumeroCapitulos(libro);
 
@@ -74,9 +71,8 @@ namespace bDigitalv2
                 }
             }
 
-            foreach (string libroCristiano in Biblia.EnviarListaLibros(Biblia.Libros.Cristiano))
+            foreach (string libro in Biblia.EnviarListaLibros(Biblia.Libros.Cristiano))
             {
-                libro = libroCristiano as string;
                 tvArbol.Nodes["Lc"].Nodes.Add(libro, libro);
                 ultimoCapitulo = Biblia.NumeroCapitulos(libro);
 
