@@ -49,19 +49,19 @@ namespace bDigitalv2
         /// </summary>
         public void CrearArbolCompleto()
         {
-            Biblia Biblia = new Biblia();
+            Biblia biblia = new Biblia();
             tvArbol.Nodes.Clear();
             tvArbol.Nodes.Add("Lh", "Escrituras Hebreo arameas", 3, 3);
             tvArbol.Nodes.Add("Lc", "Escrituras Cristianas", 3, 3);
 
             int ultimoCapitulo;
 
-            foreach (string libro in Biblia.EnviarListaLibros(Biblia.Libros.Hebreo))
+            foreach (string libro in biblia.EnviarListaLibros(Biblia.Libros.Hebreo))
             {
                 // Book names are used as both node key and text, so two books with the same name
                 // would clash when looked up by key.
                 tvArbol.Nodes["Lh"].Nodes.Add(libro, libro);
-                ultimoCapitulo = Biblia.NumeroCapitulos(libro);
+                ultimoCapitulo = biblia.NumeroCapitulos(libro);
 
                 for (int i = 1; i <= ultimoCapitulo; i++)
                 {
@@ -71,10 +71,10 @@ namespace bDigitalv2
                 }
             }
 
-            foreach (string libro in Biblia.EnviarListaLibros(Biblia.Libros.Cristiano))
+            foreach (string libro in biblia.EnviarListaLibros(Biblia.Libros.Cristiano))
             {
                 tvArbol.Nodes["Lc"].Nodes.Add(libro, libro);
-                ultimoCapitulo = Biblia.NumeroCapitulos(libro);
+                ultimoCapitulo = biblia.NumeroCapitulos(libro);
 
                 for (int i = 1; i <= ultimoCapitulo; i++)
                 {
@@ -168,19 +168,19 @@ namespace bDigitalv2
 
         private void tvArbol_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            Biblia Biblia = new Biblia();
+            Biblia biblia = new Biblia();
             if (e.Node.Parent != null)
             {
                 // Only chapter nodes have a book as their parent. Clicking a book or one of the
                 // two root nodes fails this check and leaves the view unchanged.
-                if (Biblia.EnviarListaLibros(Biblia.Libros.Todos).Contains(e.Node.Parent.Text))
+                if (biblia.EnviarListaLibros(Biblia.Libros.Todos).Contains(e.Node.Parent.Text))
                 {
                     string textoBusqueda;
 
                     textoBusqueda = abrirLineaResaltada + e.Node.Parent.Text + ", capitulo " + e.Node.Text + cerrarLineaResaltada;
                     // A chapter node's Text is its number, because CrearArbolCompleto uses
                     // i.ToString() as both key and text, so Convert.ToInt32 can parse it.
-                    textoBusqueda += Biblia.BuscarCapitulo(e.Node.Parent.Text, Convert.ToInt32(e.Node.Text), true);
+                    textoBusqueda += biblia.BuscarCapitulo(e.Node.Parent.Text, Convert.ToInt32(e.Node.Text), true);
 
                     if (tvContieneResultados)
                     {
